@@ -60,7 +60,7 @@ namespace Cynozo.HI.Proxies
             if (client != null)
 			{
 				// Process the endpoint according to the HI service schema.
-                this.HIEndpointProcessor.ProcessEndpoint(client.Endpoint, signingCert, this._ihiMessages);
+                HIEndpointProcessor.ProcessEndpoint(client.Endpoint, signingCert, this._ihiMessages);
 
                 // Include the TLS certificate in the request if it has been specified.
                 if (tlsCert != null)

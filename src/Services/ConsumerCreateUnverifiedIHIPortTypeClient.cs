@@ -12,21 +12,6 @@ namespace Cynozo.HI.Services {
         }
         
         /// <remarks/>
-        public ConsumerCreateUnverifiedIHIPortTypeClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        /// <remarks/>
-        public ConsumerCreateUnverifiedIHIPortTypeClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        /// <remarks/>
-        public ConsumerCreateUnverifiedIHIPortTypeClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        /// <remarks/>
         public ConsumerCreateUnverifiedIHIPortTypeClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }

@@ -173,18 +173,6 @@ namespace Cynozo.HI.Services {
         public ConsumerNotifyReplicaIHIPortTypeClient() {
         }
         
-        public ConsumerNotifyReplicaIHIPortTypeClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public ConsumerNotifyReplicaIHIPortTypeClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public ConsumerNotifyReplicaIHIPortTypeClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
         public ConsumerNotifyReplicaIHIPortTypeClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }
@@ -207,5 +195,17 @@ namespace Cynozo.HI.Services {
             signature = retVal.signature;
             return retVal.notifyReplicaIHIResponse;
         }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://ns.electronichealth.net.au/hi/svc/ConsumerNotifyReplicaIHI/3.2.0", ConfigurationName="ConsumerNotifyReplicaIHI.ConsumerNotifyReplicaIHIPortType")]
+    public interface ConsumerNotifyReplicaIHIPortType {
+        
+        // CODEGEN: Generating message contract since the wrapper name (notifyReplicaIHIRequest) of message notifyReplicaIHIRequest does not match the default value (notifyReplicaIHI)
+        [System.ServiceModel.OperationContractAttribute(Action="http://ns.electronichealth.net.au/hi/svc/ConsumerNotifyReplicaIHI/3.2.0/ConsumerNotifyReplicaIHIPortType/notifyReplicaIHIRequest", ReplyAction="http://ns.electronichealth.net.au/hi/svc/ConsumerNotifyReplicaIHI/3.2.0/ConsumerNotifyReplicaIHIPortType/notifyReplicaIHIResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.FaultContractAttribute(typeof(Cynozo.Common.ServiceMessagesType), Action="http://ns.electronichealth.net.au/hi/svc/ConsumerNotifyReplicaIHI/3.2.0/ConsumerNotifyReplicaIHIPortType/notifyReplicaIHI/Fault/standardError", Name="serviceMessages", Namespace="http://ns.electronichealth.net.au/hi/xsd/common/CommonCoreElements/3.0")]
+        notifyReplicaIHIResponse1 notifyReplicaIHI(notifyReplicaIHIRequest request);
     }
 }

@@ -73,18 +73,6 @@ namespace Cynozo.HI.Services {
         public ProviderSearchHIProviderDirectoryForOrganisationPortTypeClient() {
         }
         
-        public ProviderSearchHIProviderDirectoryForOrganisationPortTypeClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public ProviderSearchHIProviderDirectoryForOrganisationPortTypeClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public ProviderSearchHIProviderDirectoryForOrganisationPortTypeClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
         public ProviderSearchHIProviderDirectoryForOrganisationPortTypeClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }
@@ -257,18 +245,6 @@ namespace Cynozo.HI.Services {
     public class ConsumerUpdateIHIPortTypeClient : System.ServiceModel.ClientBase<Cynozo.HI.Services.ConsumerUpdateIHIPortType>, Cynozo.HI.Services.ConsumerUpdateIHIPortType {
         
         public ConsumerUpdateIHIPortTypeClient() {
-        }
-        
-        public ConsumerUpdateIHIPortTypeClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public ConsumerUpdateIHIPortTypeClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public ConsumerUpdateIHIPortTypeClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
         }
         
         public ConsumerUpdateIHIPortTypeClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 

@@ -452,18 +452,6 @@ namespace Cynozo.HI.Services {
         public ProviderSearchHIProviderDirectoryForIndividualPortTypeClient() {
         }
         
-        public ProviderSearchHIProviderDirectoryForIndividualPortTypeClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public ProviderSearchHIProviderDirectoryForIndividualPortTypeClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public ProviderSearchHIProviderDirectoryForIndividualPortTypeClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
         public ProviderSearchHIProviderDirectoryForIndividualPortTypeClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }
@@ -486,5 +474,17 @@ namespace Cynozo.HI.Services {
             signature = retVal.signature;
             return retVal.searchHIProviderDirectoryForIndividualResponse;
         }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://ns.electronichealth.net.au/hi/svc/ProviderSearchHIProviderDirectoryForIndividual/3.2.0", ConfigurationName="ProviderSearchHIProviderDirectoryForIndividual.ProviderSearchHIProviderDirectoryForIndividualPortType")]
+    public interface ProviderSearchHIProviderDirectoryForIndividualPortType {
+        
+        // CODEGEN: Generating message contract since the wrapper name (searchHIProviderDirectoryForIndividualRequest) of message searchHIProviderDirectoryForIndividualRequest does not match the default value (searchHIProviderDirectoryForIndividual)
+        [System.ServiceModel.OperationContractAttribute(Action="http://ns.electronichealth.net.au/hi/svc/ProviderSearchHIProviderDirectoryForIndividual/3.2.0/ProviderSearchHIProviderDirectoryForIndividualPortType/searchHIProviderDirectoryForIndividualRequest", ReplyAction="http://ns.electronichealth.net.au/hi/svc/ProviderSearchHIProviderDirectoryForIndividual/3.2.0/ProviderSearchHIProviderDirectoryForIndividualPortType/searchHIProviderDirectoryForIndividualResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.FaultContractAttribute(typeof(Cynozo.Common.ServiceMessagesType), Action="http://ns.electronichealth.net.au/hi/svc/ProviderSearchHIProviderDirectoryForIndividual/3.2.0/ProviderSearchHIProviderDirectoryForIndividualPortType/searchHIProviderDirectoryForIndividual/Fault/standardError", Name="serviceMessages", Namespace="http://ns.electronichealth.net.au/hi/xsd/common/CommonCoreElements/3.0")]
+        searchHIProviderDirectoryForIndividualResponse1 searchHIProviderDirectoryForIndividual(searchHIProviderDirectoryForIndividualRequest request);
     }
 }

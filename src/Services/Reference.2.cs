@@ -10,18 +10,6 @@ namespace Cynozo.HI.Services {
         public ConsumerResolveProvisionalIHIPortTypeClient() {
         }
         
-        public ConsumerResolveProvisionalIHIPortTypeClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public ConsumerResolveProvisionalIHIPortTypeClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public ConsumerResolveProvisionalIHIPortTypeClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
         public ConsumerResolveProvisionalIHIPortTypeClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }

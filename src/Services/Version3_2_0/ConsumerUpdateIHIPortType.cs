@@ -63,41 +63,11 @@ namespace Cynozo.HI.Services.Version3_2_0 {
             this.updateIHIResponse = updateIHIResponse;
         }
     }
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(Namespace="http://ns.electronichealth.net.au/hi/ws/ConsumerUpdateIHI/v3.2.0", ConfigurationName="Cynozo.HI.Proxies.Version3_2_0.ConsumerUpdateIHIPortType")]
-    public interface ConsumerUpdateIHIPortType {
-        
-        // CODEGEN: Generating message contract since the operation updateIHI is neither RPC nor document wrapped.
-        [System.ServiceModel.OperationContractAttribute(Action="urn:updateIHI", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Document, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Literal)]
-        [System.ServiceModel.FaultContractAttribute(typeof(Cynozo.Common.ServiceMessagesType), Action="http://ns.electronichealth.net.au/hi/ws/ConsumerUpdateIHI/v3.2.0/CommonFault/Request" +
-            "Failure", Name="RequestFailure", Namespace="http://ns.electronichealth.net.au/hi/xsd/common/CommonMessages/3.0")]
-        [System.ServiceModel.FaultContractAttribute(typeof(Cynozo.Common.ServiceMessagesType), Action="http://ns.electronichealth.net.au/hi/ws/ConsumerUpdateIHI/v3.2.0/CommonFault/Server" +
-            "Failure", Name="ServerFailure", Namespace="http://ns.electronichealth.net.au/hi/xsd/common/CommonMessages/3.0")]
-        [System.ServiceModel.FaultContractAttribute(typeof(Cynozo.Common.ServiceMessagesType), Action="http://ns.electronichealth.net.au/hi/ws/ConsumerUpdateIHI/v3.2.0/CommonFault/Busine" +
-            "ssFailure", Name="BusinessFailure", Namespace="http://ns.electronichealth.net.au/hi/xsd/common/CommonMessages/3.0")]
-        [return: System.ServiceModel.MessageParameterAttribute(Name="updateIHIResponse")]
-        Cynozo.HI.Services.Version3_2_0.updateIHIResponse1 updateIHI(Cynozo.HI.Services.Version3_2_0.updateIHIRequest request);
-    }
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class ConsumerUpdateIHIPortTypeClient : System.ServiceModel.ClientBase<ConsumerUpdateIHIPortType>, ConsumerUpdateIHIPortType {
         
         public ConsumerUpdateIHIPortTypeClient() {
-        }
-        
-        public ConsumerUpdateIHIPortTypeClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public ConsumerUpdateIHIPortTypeClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public ConsumerUpdateIHIPortTypeClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
         }
         
         public ConsumerUpdateIHIPortTypeClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 

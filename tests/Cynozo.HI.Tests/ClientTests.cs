@@ -1,0 +1,96 @@
+using System;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Security.Cryptography.X509Certificates;
+using System.Security.Cryptography.Xml;
+using System.Xml;
+using Cynozo.Common;
+using Cynozo.HI.Proxies;
+using Cynozo.HI.Services;
+using Xunit;
+
+namespace Cynozo.HI.Tests
+{
+    /// <summary>
+    /// The library's own checks and signing, with no service to answer.
+    /// </summary>
+    public class ClientTests
+    {
+        private static readonly X509Certificate2 Cert = Certificates.Create();
+        private static readonly ProductType Product = new ProductType { productName = "Test", productVersion = "1.0", platform = "Linux", vendor = new QualifiedId { qualifier = "http://ns.example.org/vendor", id = "V1" } };
+        private static readonly QualifiedId User = new QualifiedId { qualifier = "http://ns.example.org/user", id = "tester" };
+
+        // An https address on this machine where nothing listens.
+        private static Uri ClosedEndpoint()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return new Uri("https://localhost:" + port + "/");
+        }
+
+        [Fact]
+        public void NotifyReplicaRefusesAMissingIhiNumberOrCommentBeforeSending()
+        {
+            using (ConsumerNotifyReplicaIHIClient client = new ConsumerNotifyReplicaIHIClient(ClosedEndpoint(), Product, User, Cert, Cert))
+            {
+                ArgumentNullException noNumber = Assert.Throws<ArgumentNullException>(() => client.NotifyReplicaIHI(new notifyReplicaIHI { comment = "replica" }));
+                Assert.Equal("request.ihiNumber", noNumber.ParamName);
+                ArgumentNullException noComment = Assert.Throws<ArgumentNullException>(() => client.NotifyReplicaIHI(new notifyReplicaIHI { ihiNumber = "8003608000000001" }));
+                Assert.Equal("request.comment", noComment.ParamName);
+                Assert.Null(client.LastSoapRequest);
+            }
+        }
+
+        [Fact]
+        public void ClientsRefuseAMissingEndpointProductUserOrCertificate()
+        {
+            Uri endpoint = ClosedEndpoint();
+            Assert.Equal("endpointUri", Assert.Throws<ArgumentNullException>(() => new ConsumerSearchIHIClient(null, Product, User, Cert, Cert)).ParamName);
+            Assert.Throws<ArgumentException>(() => new ConsumerSearchIHIClient(new Uri("/relative", UriKind.Relative), Product, User, Cert, Cert));
+            Assert.Equal("product", Assert.Throws<ArgumentNullException>(() => new ConsumerSearchIHIClient(endpoint, null, User, Cert, Cert)).ParamName);
+            Assert.Equal("user", Assert.Throws<ArgumentNullException>(() => new ConsumerSearchIHIClient(endpoint, Product, null, Cert, Cert)).ParamName);
+            Assert.Equal("signingCert", Assert.Throws<ArgumentNullException>(() => new ConsumerSearchIHIClient(endpoint, Product, User, null, Cert)).ParamName);
+            Assert.Equal("tlsCert", Assert.Throws<ArgumentNullException>(() => new ConsumerSearchIHIClient(endpoint, Product, User, Cert, null)).ParamName);
+        }
+
+        [Fact]
+        public void TheRequestSentIsSignedAndRecorded()
+        {
+            using (ConsumerSearchIHIClient client = new ConsumerSearchIHIClient(ClosedEndpoint(), Product, User, Cert, Cert))
+            {
+                Assert.ThrowsAny<System.ServiceModel.CommunicationException>(() => client.SearchIHI(new searchIHI { ihiNumber = "8003608000000001", familyName = "Smith" }));
+
+                XmlDocument sent = new XmlDocument { PreserveWhitespace = true };
+                sent.LoadXml(client.LastSoapRequest);
+                XmlElement signature = (XmlElement)sent.GetElementsByTagName("Signature", SignedXml.XmlDsigNamespaceUrl)[0];
+                SignedXml signedXml = new SignedXml(sent);
+                signedXml.LoadXml(signature);
+                Assert.True(signedXml.CheckSignature(Cert, true));
+
+                // The signature covers the product, user and timestamp headers that were sent.
+                const string Core = "http://ns.electronichealth.net.au/hi/xsd/common/CommonCoreElements/3.0";
+                string[] referenced = signedXml.SignedInfo.References.Cast<Reference>().Select(r => r.Uri.TrimStart('#')).ToArray();
+                foreach (string name in new[] { "product", "user", "timestamp" })
+                {
+                    Assert.Contains(((XmlElement)sent.GetElementsByTagName(name, Core)[0]).GetAttribute("Id"), referenced);
+                }
+
+                // Tampering with a signed header breaks the signature.
+                XmlElement id = (XmlElement)((XmlElement)sent.GetElementsByTagName("user", Core)[0]).GetElementsByTagName("id", Core)[0];
+                id.InnerText = "someone-else";
+                Assert.False(signedXml.CheckSignature(Cert, true));
+
+                XmlNamespaceManager ns = new XmlNamespaceManager(sent.NameTable);
+                ns.AddNamespace("a", "http://www.w3.org/2005/08/addressing");
+                ns.AddNamespace("c", Core);
+                Assert.Equal(sent.SelectSingleNode("//a:MessageID", ns).InnerText, client.LastSoapRequestMessageID);
+                DateTime created = XmlConvert.ToDateTime(sent.SelectSingleNode("//c:timestamp/c:created", ns).InnerText, XmlDateTimeSerializationMode.Utc);
+                Assert.Equal(client.LastSoapRequestTimestamp.created, created);
+                Assert.Null(client.LastSoapResponse);
+            }
+        }
+    }
+}
