@@ -17,9 +17,9 @@ namespace Cynozo.HI.Tests
     /// </summary>
     public class ClientTests
     {
-        private static readonly X509Certificate2 Cert = Certificates.Create();
-        private static readonly ProductType Product = new ProductType { productName = "Test", productVersion = "1.0", platform = "Linux", vendor = new QualifiedId { qualifier = "http://ns.example.org/vendor", id = "V1" } };
-        private static readonly QualifiedId User = new QualifiedId { qualifier = "http://ns.example.org/user", id = "tester" };
+        private static readonly X509Certificate2 Cert = Settings.Cert;
+        private static readonly ProductType Product = Settings.Product;
+        private static readonly QualifiedId User = Settings.User;
 
         // An https address on this machine where nothing listens.
         private static Uri ClosedEndpoint()
@@ -91,6 +91,28 @@ namespace Cynozo.HI.Tests
                 Assert.Equal(client.LastSoapRequestTimestamp.created, created);
                 Assert.Null(client.LastSoapResponse);
             }
+        }
+
+        [Fact]
+        public void FaultHelperReadsServiceMessagesFromAnUnmatchedFaultAndRethrowsOthersUnchanged()
+        {
+            // A fault whose action matched no fault contract reaches the helper as a plain FaultException.
+            const string Fault = "<s:Envelope xmlns:s='http://www.w3.org/2003/05/soap-envelope'><s:Body><s:Fault>"
+                + "<s:Code><s:Value>s:Sender</s:Value></s:Code><s:Reason><s:Text xml:lang='en'>Refused</s:Text></s:Reason><s:Detail>"
+                + "<serviceMessages xmlns='http://ns.electronichealth.net.au/hi/xsd/common/CommonCoreElements/3.0'><highestSeverity>Error</highestSeverity>"
+                + "<serviceMessage><code>01001</code><severity>Error</severity><reason>Refused</reason></serviceMessage></serviceMessages>"
+                + "</s:Detail></s:Fault></s:Body></s:Envelope>";
+            System.ServiceModel.Channels.Message message = System.ServiceModel.Channels.Message.CreateMessage(
+                XmlReader.Create(new System.IO.StringReader(Fault)), int.MaxValue, System.ServiceModel.Channels.MessageVersion.Soap12);
+            System.ServiceModel.FaultException plain = System.ServiceModel.FaultException.CreateFault(System.ServiceModel.Channels.MessageFault.CreateFault(message, int.MaxValue), new Type[0]);
+
+            System.ServiceModel.FaultException<ServiceMessagesType> typed = Assert.Throws<System.ServiceModel.FaultException<ServiceMessagesType>>(() => FaultHelper.ProcessAndThrowFault<ServiceMessagesType>(plain));
+            Assert.Equal("01001", typed.Detail.serviceMessage.Single().code);
+            Assert.Equal("Refused", typed.Reason.ToString());
+
+            TimeoutException other = new TimeoutException();
+            Assert.Same(other, Assert.Throws<TimeoutException>(() => FaultHelper.ProcessAndThrowFault<ServiceMessagesType>(other)));
+            Assert.Same(typed, Assert.Throws<System.ServiceModel.FaultException<ServiceMessagesType>>(() => FaultHelper.ProcessAndThrowFault<ServiceMessagesType>(typed)));
         }
     }
 }
