@@ -44,6 +44,9 @@ namespace Cynozo.HI.Stubs
         private long _nextIhi = 8003608000000000;
 
         public List<Individual> Individuals { get; set; } = new List<Individual>();
+        public Dictionary<string, ReferenceSetType[]> ReferenceData { get; set; } = new Dictionary<string, ReferenceSetType[]>();
+        public List<IndividualProviderDirectoryEntryType> IndividualProviders { get; set; } = new List<IndividualProviderDirectoryEntryType>();
+        public List<OrganisationProviderDirectoryEntryType> OrganisationProviders { get; set; } = new List<OrganisationProviderDirectoryEntryType>();
 
         private class BatchRecord
         {
@@ -83,6 +86,10 @@ namespace Cynozo.HI.Stubs
                     "updateIHI" when body.NamespaceURI.EndsWith("/3.2.0") => new V320.updateIHIResponse { updateIHIResult = UpdateIHI(Read<V320.updateIHI>(body)) },
                     "updateIHI" => new updateIHIResponse { updateIHIResult = UpdateIHI(Read<updateIHI>(body)) },
                     "notifyReplicaIHI" => new notifyReplicaIHIResponse { notifyReplicaIHIResult = NotifyReplicaIHI(Read<notifyReplicaIHI>(body)) },
+                    "readReferenceData" => ReadReferenceData(body.ChildNodes.OfType<XmlElement>().Select(e => e.InnerText).ToArray()),
+                    "searchHIProviderDirectoryForIndividual" => new searchHIProviderDirectoryForIndividualResponse { searchHIProviderDirectoryForIndividualResult = SearchIndividual(Read<searchHIProviderDirectoryForIndividual>(body)) },
+                    "searchHIProviderDirectoryForOrganisation" => new searchHIProviderDirectoryForOrganisationResponse { searchHIProviderDirectoryForOrganisationResult = SearchOrganisation(Read<searchHIProviderDirectoryForOrganisation>(body)) },
+                    "manageProviderDirectoryEntry" => ManageProviderDirectoryEntry(Read<OrganisationProviderDirectoryEntryType>(body)),
                     _ => throw new ServiceFault("01004", "The operation " + body.LocalName + " is not offered."),
                 };
             }
@@ -280,6 +287,80 @@ namespace Cynozo.HI.Stubs
             individual.GivenName = givenName ?? individual.GivenName;
             individual.DateOfBirth = dateOfBirthSpecified ? dateOfBirth : individual.DateOfBirth;
             individual.Sex = sex;
+        }
+
+        #endregion
+
+        #region Provider operations
+
+        private readReferenceDataResponse ReadReferenceData(string[] names)
+        {
+            if (names.Length == 0)
+            {
+                throw new ServiceFault("01005", "Reference data needs at least one element name.");
+            }
+
+            string[] unknown = names.Where(name => !ReferenceData.ContainsKey(name)).ToArray();
+            return new readReferenceDataResponse
+            {
+                elementReturn = names.Except(unknown).Select(name => new ElementReturnType { elementName = name, referenceSet = ReferenceData[name] }).ToArray(),
+                serviceMessages = unknown.Length == 0 ? null : Messages("01442", "No reference data is named " + string.Join(", ", unknown) + "."),
+            };
+        }
+
+        private searchHIProviderDirectoryForIndividualResult SearchIndividual(searchHIProviderDirectoryForIndividual request)
+        {
+            if (request.hpiiNumber == null && request.familyName == null)
+            {
+                throw new ServiceFault("01005", "A directory search for an individual needs an HPI-I number or a family name.");
+            }
+
+            IndividualProviderDirectoryEntryType[] found = IndividualProviders.Where(e => request.hpiiNumber != null ? request.hpiiNumber == e.hpiiNumber
+                : Matches(request.familyName, e.familyName) && Matches(request.givenName, e.givenName) && (!request.sexSpecified || (e.sexSpecified && request.sex == e.sex))
+                    && Matches(request.providerTypeCode, e.providerTypeCode) && Matches(request.providerSpecialty, e.providerSpecialty)
+                    && Matches(request.providerSpecialisation, e.providerSpecialisation)
+                    && Matches(request.australianAddressCriteria, e.australianAddress) && Matches(request.internationalAddressCriteria, e.internationalAddress)).ToArray();
+            return found.Length > 0 ? new searchHIProviderDirectoryForIndividualResult { individualProviderDirectoryEntries = found }
+                : new searchHIProviderDirectoryForIndividualResult { serviceMessages = Messages("01443", "No directory entry matches the search.") };
+        }
+
+        private searchHIProviderDirectoryForOrganisationResult SearchOrganisation(searchHIProviderDirectoryForOrganisation request)
+        {
+            if (request.hpioNumber == null && request.name == null)
+            {
+                throw new ServiceFault("01005", "A directory search for an organisation needs an HPI-O number or a name.");
+            }
+
+            OrganisationProviderDirectoryEntryType[] found = OrganisationProviders.Where(e => request.hpioNumber != null ? request.hpioNumber == e.hpioNumber
+                : Matches(request.name, e.name) && Matches(request.organisationType, e.organisationType) && Matches(request.serviceType, e.serviceType)
+                    && Matches(request.unitType, e.unitType) && Matches(request.organisationDetails?.abn, e.organisationDetails?.abn)
+                    && Matches(request.australianAddressCriteria, e.australianAddress) && Matches(request.internationalAddressCriteria, e.internationalAddress)).ToArray();
+            return found.Length > 0 ? new searchHIProviderDirectoryForOrganisationResult { organisationProviderDirectoryEntries = found }
+                : new searchHIProviderDirectoryForOrganisationResult { serviceMessages = Messages("01443", "No directory entry matches the search.") };
+        }
+
+        private manageProviderDirectoryEntryResponse ManageProviderDirectoryEntry(OrganisationProviderDirectoryEntryType entry)
+        {
+            if (entry.hpioNumber == null || entry.name == null)
+            {
+                throw new ServiceFault("01005", "A directory entry needs the organisation's HPI-O number and name.");
+            }
+
+            // The entry that the HPI-O number names is replaced; an organisation with none gets one.
+            OrganisationProviders.RemoveAll(e => e.hpioNumber == entry.hpioNumber);
+            OrganisationProviders.Add(entry);
+            return new manageProviderDirectoryEntryResponse { organisationProviderDirectoryEntry = entry };
+        }
+
+        private static bool Matches(AustralianAddressCriteriaType wanted, AustralianStreetAddressType actual)
+        {
+            return wanted == null || (actual != null && Matches(wanted.suburb, actual.suburb) && Matches(wanted.state, actual.state) && Matches(wanted.postcode, actual.postcode));
+        }
+
+        private static bool Matches(InternationalAddressCriteriaType wanted, InternationalAddressType actual)
+        {
+            return wanted == null || (actual != null && Matches(wanted.internationalStateProvince, actual.internationalStateProvince)
+                && Matches(wanted.internationalPostcode, actual.internationalPostcode) && Matches(wanted.country, actual.country));
         }
 
         #endregion
