@@ -54,6 +54,7 @@ namespace Cynozo.HI.Proxies
 
             request.signature = new SignatureContainerType();
             request.timestamp = GetNewTimestamp();
+            LastSoapRequestTimestamp = request.timestamp;
 
             try
             {

@@ -1,7 +1,5 @@
 using System;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography.Xml;
 using System.Xml;
@@ -24,11 +22,7 @@ namespace Cynozo.HI.Tests
         // An https address on this machine where nothing listens.
         private static Uri ClosedEndpoint()
         {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return new Uri("https://localhost:" + port + "/");
+            return new Uri("https://localhost:" + Settings.FreePort() + "/");
         }
 
         [Fact]

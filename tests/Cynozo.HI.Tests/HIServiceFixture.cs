@@ -1,6 +1,4 @@
 using System;
-using System.Net;
-using System.Net.Sockets;
 using Cynozo.HI.Proxies;
 using Cynozo.HI.Stubs;
 using Microsoft.AspNetCore.Builder;
@@ -18,10 +16,7 @@ namespace Cynozo.HI.Tests
 
         public HIServiceFixture()
         {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
+            int port = Settings.FreePort();
 
             _app = HIServiceHost.Build(new[] { "--urls", "https://localhost:" + port, "--Logging:LogLevel:Default", "Warning" });
             _app.Start();

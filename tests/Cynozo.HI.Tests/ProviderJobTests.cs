@@ -93,6 +93,7 @@ namespace Cynozo.HI.Tests
                     manageProviderDirectoryEntry = new OrganisationProviderDirectoryEntryType { hpioNumber = Hpio, name = "Valley Clinic", serviceType = "Dentistry" },
                 });
                 Assert.Equal("Dentistry", changed.organisationProviderDirectoryEntry.serviceType);
+                Assert.Contains(System.Xml.XmlConvert.ToString(client.LastSoapRequestTimestamp.created, System.Xml.XmlDateTimeSerializationMode.RoundtripKind), client.LastSoapRequest);
             }
 
             OrganisationProviderDirectoryEntryType found = SearchOrganisation(new searchHIProviderDirectoryForOrganisation { name = "Valley Clinic" }).organisationProviderDirectoryEntries.Single();

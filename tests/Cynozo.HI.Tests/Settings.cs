@@ -1,4 +1,6 @@
 using System;
+using System.Net;
+using System.Net.Sockets;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using Cynozo.Common;
@@ -13,6 +15,16 @@ namespace Cynozo.HI.Tests
         public static readonly X509Certificate2 Cert = CreateCertificate();
         public static readonly ProductType Product = new ProductType { productName = "Test", productVersion = "1.0", platform = "Linux", vendor = new QualifiedId { qualifier = "http://ns.example.org/vendor", id = "V1" } };
         public static readonly QualifiedId User = new QualifiedId { qualifier = "http://ns.example.org/user", id = "tester" };
+
+        // A port on this machine where nothing listens, until something is started on it.
+        public static int FreePort()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
 
         // A self-signed certificate with its private key, for signing and for TLS.
         private static X509Certificate2 CreateCertificate()
