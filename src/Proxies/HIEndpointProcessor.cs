@@ -49,9 +49,9 @@ namespace Cynozo.HI.Proxies
         }
 
         /// <summary>
-        /// Adds the message inspector to the client runtime.
+        /// Signs each request of the endpoint and records it and its reply.
         /// </summary>
-        private class SigningBehavior : IEndpointBehavior
+        private class SigningBehavior : IEndpointBehavior, IClientMessageInspector
         {
             private readonly X509Certificate2 _signingCert;
             private readonly SoapMessages _soapMessages;
@@ -68,7 +68,7 @@ namespace Cynozo.HI.Proxies
 
             public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime clientRuntime)
             {
-                clientRuntime.ClientMessageInspectors.Add(new SigningInspector(_signingCert, _soapMessages));
+                clientRuntime.ClientMessageInspectors.Add(this);
             }
 
             public void ApplyDispatchBehavior(ServiceEndpoint endpoint, EndpointDispatcher endpointDispatcher)
@@ -78,33 +78,19 @@ namespace Cynozo.HI.Proxies
             public void Validate(ServiceEndpoint endpoint)
             {
             }
-        }
-
-        /// <summary>
-        /// Signs each request and records it and its reply.
-        /// </summary>
-        private class SigningInspector : IClientMessageInspector
-        {
-            private readonly X509Certificate2 _signingCert;
-            private readonly SoapMessages _soapMessages;
-
-            public SigningInspector(X509Certificate2 signingCert, SoapMessages soapMessages)
-            {
-                _signingCert = signingCert;
-                _soapMessages = soapMessages;
-            }
 
             public object BeforeSendRequest(ref Message request, IClientChannel channel)
             {
                 XmlDocument document = ToDocument(ref request);
                 Sign(document, _signingCert);
+                string sent = document.OuterXml;
 
-                Message signed = Message.CreateMessage(XmlReader.Create(new StringReader(document.OuterXml)), int.MaxValue, request.Version);
+                Message signed = Message.CreateMessage(XmlReader.Create(new StringReader(sent)), int.MaxValue, request.Version);
                 signed.Properties.CopyProperties(request.Properties);
                 request = signed;
 
                 // A new request clears the reply of the one before, so a failed call leaves none.
-                _soapMessages.SoapRequest = document.OuterXml;
+                _soapMessages.SoapRequest = sent;
                 _soapMessages.SoapRequestMessageId = signed.Headers.MessageId == null ? null : signed.Headers.MessageId.ToString();
                 _soapMessages.SoapResponse = null;
                 return null;
