@@ -92,8 +92,9 @@ namespace Cynozo.HI.Stubs
                     "manageProviderDirectoryEntry" => ManageProviderDirectoryEntry(Read<OrganisationProviderDirectoryEntryType>(body)),
                     _ => throw new ServiceFault("01004", "The operation " + body.LocalName + " is not offered."),
                 };
+                // Written while locked, since a response may hold stored records.
+                Write(writer, response, body.LocalName + "Response", body.NamespaceURI);
             }
-            Write(writer, response, body.LocalName + "Response", body.NamespaceURI);
         }
 
         #region Consumer operations
