@@ -163,7 +163,7 @@ namespace Cynozo.HI.Proxies
         }
 
         /// <summary>
-        /// Closes the client channel if it is not already closed
+        /// Closes the client channel if it is not already closed, or aborts it if it has faulted
         /// </summary>
         public void Dispose()
         {
@@ -172,7 +172,12 @@ namespace Cynozo.HI.Proxies
             if (_client is ICommunicationObject)
             {
                 ICommunicationObject obj = (ICommunicationObject)_client;
-                if (obj.State != CommunicationState.Closed)
+                // Close throws on a faulted channel, so a faulted one is aborted instead.
+                if (obj.State == CommunicationState.Faulted)
+                {
+                    obj.Abort();
+                }
+                else if (obj.State != CommunicationState.Closed)
                 {
                     obj.Close();
                 }
