@@ -115,12 +115,12 @@ namespace Cynozo.HI.Proxies
                 }
             };
 
-            // 2147483647L equals Int32.MaxValue. In buffered mode WCF requires MaxBufferSize, an
-            // int, to match MaxReceivedMessageSize, so both are set to the same maximum.
-            System.ServiceModel.Channels.HttpsTransportBindingElement apb = new System.ServiceModel.Channels.HttpsTransportBindingElement()
+            // In buffered mode WCF requires MaxBufferSize, an int, to match
+            // MaxReceivedMessageSize, so both are set to the same maximum.
+            System.ServiceModel.Channels.HttpsTransportBindingElement htb = new System.ServiceModel.Channels.HttpsTransportBindingElement()
             {
                 RequireClientCertificate = true,
-                MaxReceivedMessageSize = 2147483647L,
+                MaxReceivedMessageSize = Int32.MaxValue,
                 MaxBufferSize = Int32.MaxValue
             };
             
@@ -128,7 +128,7 @@ namespace Cynozo.HI.Proxies
             // must be added before HTTPS.
             cb.Elements.Add(teb);
             
-            cb.Elements.Add(apb);
+            cb.Elements.Add(htb);
 
             // This replaces WCF's one-minute default so that slow operations are not cut off.
             cb.SendTimeout = TimeSpan.FromMinutes(10);
@@ -169,9 +169,8 @@ namespace Cynozo.HI.Proxies
         {
             // T is only constrained to class, so this skips clients that are not communication
             // objects, and a null _client.
-            if (_client is ICommunicationObject)
+            if (_client is ICommunicationObject obj)
             {
-                ICommunicationObject obj = (ICommunicationObject)_client;
                 // Close throws on a faulted channel, so a faulted one is aborted instead.
                 if (obj.State == CommunicationState.Faulted)
                 {
