@@ -27,14 +27,14 @@ namespace Cynozo.HI.Proxies
 
         public updateIHIResponse UpdateIHI (updateIHI request)
         {
-            var updateHIRequest = new updateIHIRequest { updateIHI = request, product = _product, user = _user, signature = new SignatureContainerType() };
-            updateHIRequest.timestamp = GetNewTimestamp();
+            var requestMessage = new updateIHIRequest { updateIHI = request, product = _product, user = _user, signature = new SignatureContainerType() };
+            requestMessage.timestamp = GetNewTimestamp();
             // The timestamp sent in this request is kept so callers can match it to the logged
             // SOAP exchange.
-            LastSoapRequestTimestamp = updateHIRequest.timestamp;
+            LastSoapRequestTimestamp = requestMessage.timestamp;
 
             updateIHIResponse1 response = null;
-            try { response = _client.updateIHI(updateHIRequest); }
+            try { response = _client.updateIHI(requestMessage); }
             catch (System.Exception x) { FaultHelper.ProcessAndThrowFault<ServiceMessagesType>(x); }
 
             // A transport or service failure has already been rethrown by the fault helper, so
