@@ -51,7 +51,7 @@ namespace Cynozo.HI.Proxies
         protected override ConsumerNotifyReplicaIHIPortType
 			 CreateClientChannel(CustomBinding binding, EndpointAddress address,
 			    X509Certificate2 signingCert, X509Certificate2 tlsCert)
-        { // CreatClientChannel
+        { // CreateClientChannel
             ConsumerNotifyReplicaIHIPortTypeClient client = null;
 
             // Initialise the service proxy.
@@ -72,7 +72,7 @@ namespace Cynozo.HI.Proxies
             }
 
             return(client);
-        } // CreatClientChannel
+        } // CreateClientChannel
 
         #endregion
 
